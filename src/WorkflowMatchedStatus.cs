@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace Infrastructure.Crosscutting.Framework.Utils
+{
+    public enum WorkflowMatchedStatus
+    {
+        [Description("Not Matched")]
+        NotMatched = 0,
+
+        [Description("Matched")]
+        Matched = 1
+    }
+}
