@@ -1,0 +1,9 @@
+using System;
+
+namespace Infrastructure.Crosscutting.Framework.Disposable
+{
+    public interface IDisposableWrapper<T> : IDisposable
+    {
+        T BaseObject { get; }
+    }
+}
