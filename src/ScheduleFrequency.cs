@@ -13,9 +13,9 @@ namespace Infrastructure.Crosscutting.Framework.Utils
         [Description("Semi-Annual (every 6 months)")]
         SemiAnnual = 2,
         [Description("Quarterly (every 3 months)")]
-        Quarterly = 3,
+        Quarterly = 4,
         [Description("Tri-Annual (every 4 months)")]
-        TriAnnual = 4,
+        TriAnnual = 3,
         [Description("Bi-Monthly (every 2 months)")]
         BiMonthly = 6,
         [Description("Monthly")]

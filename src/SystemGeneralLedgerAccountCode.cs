@@ -68,23 +68,21 @@ namespace Infrastructure.Crosscutting.Framework.Utils
         [Description("Third Party Settlement")]
         ThirdPartyWalletSettlement = 48858,
         /// <summary>
-        /// The Fikiwa settlements sit in the range 48859 to 48861.
+        /// The Fikiwa settlements sit in the range 48859 to 48862.
         /// </summary>
         [Description("Fikiwa Settlement (Aggregate)")]
         FikiwaAggregateSettlement = 48859,
         [Description("Fikiwa Settlement (SMS)")]
         FikiwaSMSSettlement = 48860,
         /// <summary>
-        /// FikiwaSMSSettlement and FikiwaUSSDSettlement share the value 48860. A stored 48860
-        /// cannot show which of the two was meant, and looking up the name or label for it returns
-        /// one of them.
+        /// The USSD settlement is 48862, declared before the airtime settlement at 48861.
         /// </summary>
         [Description("Fikiwa Settlement (USSD)")]
-        FikiwaUSSDSettlement = 48860,
+        FikiwaUSSDSettlement = 48862,
         [Description("Fikiwa Settlement (Airtime)")]
         FikiwaAirtimeSettlement = 48861,
         /// <summary>
-        /// 48862 is not used. Interswitch ATM is 48863 and POS is 48865.
+        /// Interswitch ATM is 48863 and POS is 48865.
         /// </summary>
         [Description("Interswitch Settlement (ATM)")]
         InterswitchATMSettlement = 48863,

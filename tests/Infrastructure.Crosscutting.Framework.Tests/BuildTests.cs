@@ -17,5 +17,20 @@ namespace Infrastructure.Crosscutting.Framework.Tests
             Assert.Equal("Application_Domain_Name", WellKnownStrings.ApplicationDomainNameCustomHeader);
             Assert.True(typeof(WellKnownStrings).Assembly.GetTypes().Count(t => t.IsEnum) >= 490);
         }
+
+        [Fact]
+        public void ScheduleFrequencyCountsOccurrencesPerYear()
+        {
+            Assert.Equal(4, (int)ScheduleFrequency.Quarterly);
+            Assert.Equal(3, (int)ScheduleFrequency.TriAnnual);
+        }
+
+        [Fact]
+        public void EachFikiwaSettlementHasItsOwnLedgerAccountCode()
+        {
+            var code = (int)SystemGeneralLedgerAccountCode.FikiwaUSSDSettlement;
+            Assert.NotEqual((int)SystemGeneralLedgerAccountCode.FikiwaSMSSettlement, code);
+            Assert.Equal(nameof(SystemGeneralLedgerAccountCode.FikiwaUSSDSettlement), ((SystemGeneralLedgerAccountCode)code).ToString());
+        }
     }
 }
