@@ -114,7 +114,7 @@ namespace Infrastructure.Crosscutting.Framework.Configuration
                 ServiceBrokerSettingsElement serviceBrokerSettings = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader);
                 if (serviceBrokerSettings != null && !string.IsNullOrWhiteSpace(serviceBrokerSettings.SecuritySalt))
                 {
-                    sb.Password = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader).SecuritySalt + sb.Password;
+                    sb.Password = serviceBrokerSettings.SecuritySalt + sb.Password;
                 }
             }
             
@@ -135,7 +135,7 @@ namespace Infrastructure.Crosscutting.Framework.Configuration
                 ServiceBrokerSettingsElement serviceBrokerSettings = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader);
                 if (serviceBrokerSettings != null && !string.IsNullOrWhiteSpace(serviceBrokerSettings.SecuritySalt))
                 {
-                    sb.Password = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader).SecuritySalt + sb.Password;
+                    sb.Password = serviceBrokerSettings.SecuritySalt + sb.Password;
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Infrastructure.Crosscutting.Framework.Configuration
                 ServiceBrokerSettingsElement serviceBrokerSettings = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader);
                 if (serviceBrokerSettings != null && !string.IsNullOrWhiteSpace(serviceBrokerSettings.SecuritySalt))
                 {
-                    sb.Password = _serviceBrokerConfigOptions.GetServiceBrokerSettings(serviceHeader).SecuritySalt + sb.Password;
+                    sb.Password = serviceBrokerSettings.SecuritySalt + sb.Password;
                 }
             }
             
